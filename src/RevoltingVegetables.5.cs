@@ -20,7 +20,7 @@ namespace WindowsFormsApplication1
       // never stay stuck there.
       if (this.area == 6)
         num = 1.0;
-      if (this.area == this.WaterCanInside)
+      if (this.area == WaterCanInside)
         num = 1.0;
       // In area 1 the move chance rises to about 50%, because any num above 0.5 is forced to 1.0.
       if (this.area == 1 && num > 0.5)
@@ -30,19 +30,19 @@ namespace WindowsFormsApplication1
         this.Didmove = true;
         ++this.area;
         // Advancing is capped at InsideShop. Moving forward never goes past that area number.
-        if (this.area > this.InsideShop)
-          this.area = this.InsideShop;
+        if (this.area > InsideShop)
+          this.area = InsideShop;
         // Area 7 needs the puzzle solved, so the player is held at 6 until puzzle_done is set.
         if (this.area == 7 && !this.puzzle_done)
           this.area = 6;
         // Stepping onto WaterCanInside goes straight to WaterCanBackroom when the key is held.
         // Without the key the player stays inside.
-        if (this.area == this.WaterCanInside)
+        if (this.area == WaterCanInside)
         {
           if (this.has_key)
-            this.area = this.WaterCanBackroom;
+            this.area = WaterCanBackroom;
           else
-            this.area = this.WaterCanInside;
+            this.area = WaterCanInside;
         }
         // Each NPC gate pulls the player back one area and runs that NPC's scene until its Find
         // flag is set. The gates are checked in ascending order, so only the first unmet gate
@@ -115,7 +115,7 @@ namespace WindowsFormsApplication1
       // The plateau (area 7) and the range from WrestlingArea up to InsidePrison share one defeat
       // path. It moves the player to area 7 and redraws the background. Everywhere else the player
       // stays in the current area.
-      if (this.area == 7 || this.area <= this.InsidePrison && this.area >= this.WrestlingArea)
+      if (this.area == 7 || this.area <= InsidePrison && this.area >= WrestlingArea)
       {
         this.myPlayer.Stop();
         this.myPlayer.Stream = this.GetType().Assembly.GetManifestResourceStream("$safeprojectname$.Resources.Sounds.Narrator - Player defeated.wav");
@@ -415,9 +415,9 @@ namespace WindowsFormsApplication1
     {
       if (this.area == 0)
         this.tip.Show("Walk into the general store.", (IWin32Window) this, 425, 125);
-      else if (this.area == this.WaterCanInside)
+      else if (this.area == WaterCanInside)
         this.tip.Show("Walk outside the restaurant.", (IWin32Window) this, 425, 125);
-      else if (this.area == this.WaterCanOutside)
+      else if (this.area == WaterCanOutside)
         this.tip.Show("Head away from the restaurant.", (IWin32Window) this, 425, 125);
       else
         this.tip.Show("Walk toward town.", (IWin32Window) this, 425, 125);
@@ -434,7 +434,7 @@ namespace WindowsFormsApplication1
       this.Shop_Add();
       // The area must be InsideShop before any food button is clicked. The Food*_Click handlers
       // use that value to switch from eating to buying or selling.
-      this.area = this.InsideShop;
+      this.area = InsideShop;
       this.SetAreaBackground();
       // The first visit and later visits get different voice cues, and FindShop is set only after
       // the cue is chosen.
@@ -616,7 +616,7 @@ namespace WindowsFormsApplication1
     {
       // Outside the shop the food is eaten. Inside the shop the same button buys or sells,
       // depending on Didbuy.
-      if (this.area != this.InsideShop)
+      if (this.area != InsideShop)
       {
         this.TB.Text = this.TB.Text + "\r\nYou drink 8 ounces of whole milk.";
         this.TB.Text = this.TB.Text + "\r\nThis counts as 1 cup of milk.";
@@ -635,7 +635,7 @@ namespace WindowsFormsApplication1
     public void FoodWMilk_Hover(object sender, EventArgs e)
     {
       double d = Math.Truncate(3.49999994039536) / 10.0;
-      if (this.area != this.InsideShop)
+      if (this.area != InsideShop)
         this.tip.Show("Eight ounces of whole milk\r\nCalories: 146\r\nMilk: 1 cup", (IWin32Window) this, 425, 125);
       else if (this.Didbuy)
         this.tip.Show("Eight ounces of whole milk\r\nCalories: 146\r\nMilk: 1 cup\r\nBuy: " + string.Format("{0:c}", 0.699999988079071), (IWin32Window) this, 425, 125);
@@ -650,9 +650,9 @@ namespace WindowsFormsApplication1
 
     private void BuyBread_Click()
     {
-      if (this.Dollars < this.BuyBread)
+      if (this.Dollars < BuyBread)
       {
-        this.TB.Text = this.TB.Text + "\r\nA slice of whole wheat bread costs " + string.Format("{0:c}", this.BuyBread) + ", but you do not have enough money.";
+        this.TB.Text = this.TB.Text + "\r\nA slice of whole wheat bread costs " + string.Format("{0:c}", BuyBread) + ", but you do not have enough money.";
         this.TB.SelectionStart = this.TB.Text.Length;
         this.TB.ScrollToCaret();
         this.TB.Refresh();
@@ -662,8 +662,8 @@ namespace WindowsFormsApplication1
       else
       {
         ++this.Bread;
-        this.Dollars -= this.BuyBread;
-        this.TB.Text = this.TB.Text + "\r\nYou buy a slice of whole wheat bread for " + string.Format("{0:c}", this.BuyBread) + ".";
+        this.Dollars -= BuyBread;
+        this.TB.Text = this.TB.Text + "\r\nYou buy a slice of whole wheat bread for " + string.Format("{0:c}", BuyBread) + ".";
         this.TB.SelectionStart = this.TB.Text.Length;
         this.TB.ScrollToCaret();
         this.TB.Refresh();
@@ -704,7 +704,7 @@ namespace WindowsFormsApplication1
 
     private void FoodBread_Click(object sender, EventArgs e)
     {
-      if (this.area != this.InsideShop)
+      if (this.area != InsideShop)
       {
         this.TB.Text = this.TB.Text + "\r\nYou eat a slice of multigrain bread.";
         this.TB.Text = this.TB.Text + "\r\nThis counts as 1 ounce equivalent of grain.";
@@ -723,10 +723,10 @@ namespace WindowsFormsApplication1
     public void FoodBread_Hover(object sender, EventArgs e)
     {
       double d = Math.Truncate(4.49999988079071) / 10.0;
-      if (this.area != this.InsideShop)
+      if (this.area != InsideShop)
         this.tip.Show("A slice of multigrain bread\r\nCalories: 65\r\nGrain: 1 ounce equivalent", (IWin32Window) this, 425, 125);
       else if (this.Didbuy)
-        this.tip.Show("A slice of multigrain bread\r\nCalories: 65\r\nGrain: 1 ounce equivalent\r\nBuy: " + string.Format("{0:c}", this.BuyBread), (IWin32Window) this, 425, 125);
+        this.tip.Show("A slice of multigrain bread\r\nCalories: 65\r\nGrain: 1 ounce equivalent\r\nBuy: " + string.Format("{0:c}", BuyBread), (IWin32Window) this, 425, 125);
       else
         this.tip.Show("A slice of multigrain bread\r\nCalories: 65\r\nGrain: 1 ounce equivalent\r\nSell: " + string.Format("{0:c}", d), (IWin32Window) this, 425, 125);
     }
@@ -793,13 +793,13 @@ namespace WindowsFormsApplication1
 
     private void FoodPeach_Click(object sender, EventArgs e)
     {
-      if (this.area != this.InsideShop)
+      if (this.area != InsideShop)
       {
         this.TB.Text = this.TB.Text + "\r\nYou eat a small peach.";
         this.TB.Text = this.TB.Text + "\r\nThis counts as 1 halfcup of fruit.";
         this.CurserAtEnd();
         --this.Peach;
-        this.Calorie += this.InsideShop;
+        this.Calorie += InsideShop;
         ++this.Fruit;
         this.AfterEating();
       }
@@ -812,7 +812,7 @@ namespace WindowsFormsApplication1
     public void FoodPeach_Hover(object sender, EventArgs e)
     {
       double d = Math.Truncate(6.00000023841858) / 10.0;
-      if (this.area != this.InsideShop)
+      if (this.area != InsideShop)
         this.tip.Show("Small peach\r\nCalories: 30\r\nFruit: 1 halfcup", (IWin32Window) this, 425, 125);
       else if (this.Didbuy)
         this.tip.Show("Small peach\r\nCalories: 30\r\nFruit: 1 halfcup\r\nBuy: " + string.Format("{0:c}", 1.2000000476837158), (IWin32Window) this, 425, 125);
@@ -827,9 +827,9 @@ namespace WindowsFormsApplication1
 
     private void BuyCandy_Click()
     {
-      if (this.Dollars < this.BuyCandy)
+      if (this.Dollars < BuyCandy)
       {
-        this.TB.Text = this.TB.Text + "\r\nThis roll of chocolate candy costs " + string.Format("{0:c}", this.BuyCandy) + ", but you do not have enough money.";
+        this.TB.Text = this.TB.Text + "\r\nThis roll of chocolate candy costs " + string.Format("{0:c}", BuyCandy) + ", but you do not have enough money.";
         this.TB.SelectionStart = this.TB.Text.Length;
         this.TB.ScrollToCaret();
         this.TB.Refresh();
@@ -839,8 +839,8 @@ namespace WindowsFormsApplication1
       else
       {
         ++this.Candy;
-        this.Dollars -= this.BuyCandy;
-        this.TB.Text = this.TB.Text + "\r\nYou buy a roll of chewy chocolate candy " + string.Format("{0:c}", this.BuyCandy) + ".";
+        this.Dollars -= BuyCandy;
+        this.TB.Text = this.TB.Text + "\r\nYou buy a roll of chewy chocolate candy " + string.Format("{0:c}", BuyCandy) + ".";
         this.TB.SelectionStart = this.TB.Text.Length;
         this.TB.ScrollToCaret();
         this.TB.Refresh();
@@ -881,7 +881,7 @@ namespace WindowsFormsApplication1
 
     private void FoodCandy_Click(object sender, EventArgs e)
     {
-      if (this.area != this.InsideShop)
+      if (this.area != InsideShop)
       {
         // Candy adds calories but counts toward no food group.
         this.TB.Text = this.TB.Text + "\r\nYou eat a roll of chewy chocolate candy.";
@@ -899,10 +899,10 @@ namespace WindowsFormsApplication1
     public void FoodCandy_Hover(object sender, EventArgs e)
     {
       double d = Math.Truncate(2.00000002980232) / 10.0;
-      if (this.area != this.InsideShop)
+      if (this.area != InsideShop)
         this.tip.Show("A roll of chewy chocolate candy\r\nCalories: 139", (IWin32Window) this, 425, 125);
       else if (this.Didbuy)
-        this.tip.Show("A roll of chewy chocolate candy\r\nCalories: 139\r\nBuy: " + string.Format("{0:c}", this.BuyCandy), (IWin32Window) this, 425, 125);
+        this.tip.Show("A roll of chewy chocolate candy\r\nCalories: 139\r\nBuy: " + string.Format("{0:c}", BuyCandy), (IWin32Window) this, 425, 125);
       else
         this.tip.Show("A roll of chewy chocolate candy\r\nCalories: 139\r\nSell: " + string.Format("{0:c}", d), (IWin32Window) this, 425, 125);
     }
@@ -943,7 +943,7 @@ namespace WindowsFormsApplication1
     /// </summary>
     private void FoodPickle_Click(object sender, EventArgs e)
     {
-      if (this.area != this.InsideShop)
+      if (this.area != InsideShop)
       {
         this.TB.Text = this.TB.Text + "\r\nYou eat a medium dill pickle.";
         this.TB.Text = this.TB.Text + "\r\nThis counts as 1 halfcup of vegetables.";
@@ -960,7 +960,7 @@ namespace WindowsFormsApplication1
     public void FoodPickle_Hover(object sender, EventArgs e)
     {
       double d = Math.Truncate(8.99999976158142) / 10.0;
-      if (this.area != this.InsideShop)
+      if (this.area != InsideShop)
         this.tip.Show("Medium dill pickle\r\nCalories: 12\r\nVegetable: 1 halfcup", (IWin32Window) this, 425, 125);
       else
         this.tip.Show("Medium dill pickle\r\nCalories: 12\r\nVegetable: 1 halfcup\r\nSell: " + string.Format("{0:c}", d), (IWin32Window) this, 425, 125);
@@ -1002,7 +1002,7 @@ namespace WindowsFormsApplication1
     /// </summary>
     private void FoodPintoBeans_Click(object sender, EventArgs e)
     {
-      if (this.area != this.InsideShop)
+      if (this.area != InsideShop)
       {
         this.TB.Text = this.TB.Text + "\r\nYou eat 1/2 of a cup of pinto beans.";
         this.TB.Text = this.TB.Text + "\r\nThis counts as 2 ounce equivalents of meat & beans.";
@@ -1021,7 +1021,7 @@ namespace WindowsFormsApplication1
     public void FoodPintoBeans_Hover(object sender, EventArgs e)
     {
       double d = Math.Truncate(6.00000023841858) / 10.0;
-      if (this.area != this.InsideShop)
+      if (this.area != InsideShop)
         this.tip.Show("Half cup of pinto beans\r\nCalories: 110\r\nMeat/Beans: 2 ounce equivalents", (IWin32Window) this, 425, 125);
       else
         this.tip.Show("Half cup of pinto beans\r\nCalories: 110\r\nMeat/Beans: 2 ounce equivalents\r\nSell: " + string.Format("{0:c}", d), (IWin32Window) this, 425, 125);
