@@ -498,9 +498,8 @@ namespace WindowsFormsApplication1
         }
         public void CapocheEncounter()
         {
-            // Didfight is set here because Encounter_Check also routes through this path. Combat
-            // controls replace the main menu directly, since the fight check there may not
-            // trigger.
+            // Didfight is set and combat controls replace the main menu here as well as in
+            // Encounter_Check's fight check.
             Didfight = true;
             secondform.Text = "Al Capoche";
             TB.Text = TB.Text + "\r\nYou come face to face with Al Capoche.";
@@ -887,7 +886,7 @@ namespace WindowsFormsApplication1
         {
             Display_status();
             CalorieBurn();
-            if (area != 7)
+            if (area + 1 != 7)
             {
                 TB.Text = TB.Text + "\r\nYou head deeper into the meadow.";
             }
@@ -909,7 +908,7 @@ namespace WindowsFormsApplication1
         private void Encounter_Check()
         {
             // This draw is only the fallback value for areas whose case does not roll again, such
-            // as WrestlingArea and InsideShop.
+            // as InsideShop.
             double random = rand.NextDouble();
             switch (area)
             {
@@ -1043,6 +1042,9 @@ namespace WindowsFormsApplication1
                     }
                     break;
                 case WrestlingArea:
+                    // Capoche appears exactly when the key is not held, and the fight check
+                    // below follows him.
+                    random = has_key ? 1 : 0;
                     if (has_key == false)
                     {
                         CapocheEncounter();
@@ -1061,9 +1063,7 @@ namespace WindowsFormsApplication1
                     break;
             }
             // The fight check reuses the roll from the switch, so it matches whichever encounter
-            // method ran only when the roll was 0.8 or less. Areas without a roll keep the first
-            // draw, so WrestlingArea can start combat music without Capoche appearing, and Capoche
-            // can appear without the music when that draw is above 0.8.
+            // method ran only when the roll was 0.8 or less.
             if ((area > 0 && area < 6) || (area >= PicklingArea && area <= WrestlingArea))
             {
                 if (random <= 0.8)

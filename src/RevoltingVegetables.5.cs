@@ -112,10 +112,10 @@ namespace WindowsFormsApplication1
       Thread.Sleep(4000);
       this.Combat_Remove();
 
-      // The plateau (area 7) and the range from WrestlingArea up to InsidePrison share one defeat
+      // The plateau (area 7) and the range from InsidePrison up to WrestlingArea share one defeat
       // path. It moves the player to area 7 and redraws the background. Everywhere else the player
       // stays in the current area.
-      if (this.area == 7 || this.area <= InsidePrison && this.area >= WrestlingArea)
+      if (this.area == 7 || this.area >= InsidePrison && this.area <= WrestlingArea)
       {
         this.myPlayer.Stop();
         this.myPlayer.Stream = this.GetType().Assembly.GetManifestResourceStream("$safeprojectname$.Resources.Sounds.Narrator - Player defeated.wav");
@@ -404,7 +404,12 @@ namespace WindowsFormsApplication1
       if (this.area == 19)
         this.area = 3;
       if (this.area > -1)
+      {
+        // The main menu comes back with the step, so Eat, hidden inside the restaurant, is
+        // offered again once the player is out.
+        this.MainMenu_Add();
         this.SetAreaBackground();
+      }
       else
         this.In_Shop_Click();
       // An encounter check runs on every step toward town, including the step into the shop.
