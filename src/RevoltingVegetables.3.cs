@@ -722,7 +722,7 @@ namespace WindowsFormsApplication1
                         // Only the wording of reply B depends on Dollars. This branch takes no
                         // money. Exactly 10 counts as enough: 10 gives "Here's the money", 9 gives
                         // the leave line.
-                        if ((Dollars >= 10))
+                        if ((System.Math.Round(Dollars, 2) >= 10))
                         {
                             YourspeechB = "Here's the money.  What can you tell me?";
 
@@ -1079,7 +1079,7 @@ namespace WindowsFormsApplication1
                         // As in cue 506, Dollars only picks the wording of reply B, and nothing is
                         // taken here. Exactly 2 is enough: 2 gives the paying reply, 1 gives the
                         // leave line.
-                        if ((Dollars >= 2))
+                        if ((System.Math.Round(Dollars, 2) >= 2))
                         {
                             YourspeechB = "Ok, here's $2.  What can you tell me?";
 

@@ -700,13 +700,13 @@ namespace WindowsFormsApplication1
         {
             // Cues 506 and 2104 are payment prompts. Paying needs enough dollars, otherwise the
             // choice just advances the cue like any other.
-            if ((Voicecue == 506)&&(Dollars >= 10))
+            if ((Voicecue == 506)&&(Math.Round(Dollars, 2) >= 10))
             {
                 LucaPay = true;
                 Dollars = Dollars - 10;
                 Voicecue = 551;
                 Display_status();
-            } else if ((Voicecue == 2104)&&(Dollars >= 2))
+            } else if ((Voicecue == 2104)&&(Math.Round(Dollars, 2) >= 2))
             {
                 WaitressPay = true;
                 Dollars = Dollars - 2;

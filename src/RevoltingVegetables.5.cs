@@ -564,9 +564,9 @@ namespace WindowsFormsApplication1
     {
       // The affordability check and the charge use the same constant, so Dollars cannot go below
       // zero through this purchase.
-      if (this.Dollars < 0.699999988079071)
+      if (Math.Round(this.Dollars, 2) < BuyWMilk)
       {
-        this.TB.Text = this.TB.Text + "\r\nEight ounces of whole milk cost " + string.Format("{0:c}", 0.699999988079071) + ", but you do not have enough money.";
+        this.TB.Text = this.TB.Text + "\r\nEight ounces of whole milk cost " + string.Format("{0:c}", BuyWMilk) + ", but you do not have enough money.";
         this.TB.SelectionStart = this.TB.Text.Length;
         this.TB.ScrollToCaret();
         this.TB.Refresh();
@@ -576,8 +576,8 @@ namespace WindowsFormsApplication1
       else
       {
         ++this.WMilk;
-        this.Dollars -= 0.699999988079071;
-        this.TB.Text = this.TB.Text + "\r\nYou buy eight ounces of whole milk for " + string.Format("{0:c}", 0.699999988079071) + ".";
+        this.Dollars -= BuyWMilk;
+        this.TB.Text = this.TB.Text + "\r\nYou buy eight ounces of whole milk for " + string.Format("{0:c}", BuyWMilk) + ".";
         this.TB.SelectionStart = this.TB.Text.Length;
         this.TB.ScrollToCaret();
         this.TB.Refresh();
@@ -643,7 +643,7 @@ namespace WindowsFormsApplication1
       if (this.area != InsideShop)
         this.tip.Show("Eight ounces of whole milk\r\nCalories: 146\r\nMilk: 1 cup", (IWin32Window) this, 425, 125);
       else if (this.Didbuy)
-        this.tip.Show("Eight ounces of whole milk\r\nCalories: 146\r\nMilk: 1 cup\r\nBuy: " + string.Format("{0:c}", 0.699999988079071), (IWin32Window) this, 425, 125);
+        this.tip.Show("Eight ounces of whole milk\r\nCalories: 146\r\nMilk: 1 cup\r\nBuy: " + string.Format("{0:c}", BuyWMilk), (IWin32Window) this, 425, 125);
       else
         this.tip.Show("Eight ounces of whole milk\r\nCalories: 146\r\nMilk: 1 cup\r\nSell: " + string.Format("{0:c}", d), (IWin32Window) this, 425, 125);
     }
@@ -655,7 +655,7 @@ namespace WindowsFormsApplication1
 
     private void BuyBread_Click()
     {
-      if (this.Dollars < BuyBread)
+      if (Math.Round(this.Dollars, 2) < BuyBread)
       {
         this.TB.Text = this.TB.Text + "\r\nA slice of whole wheat bread costs " + string.Format("{0:c}", BuyBread) + ", but you do not have enough money.";
         this.TB.SelectionStart = this.TB.Text.Length;
@@ -743,9 +743,9 @@ namespace WindowsFormsApplication1
 
     private void BuyPeach_Click()
     {
-      if (this.Dollars < 1.2000000476837158)
+      if (Math.Round(this.Dollars, 2) < BuyPeach)
       {
-        this.TB.Text = this.TB.Text + "\r\nA small peach costs " + string.Format("{0:c}", 1.2000000476837158) + ", but you do not have enough money.";
+        this.TB.Text = this.TB.Text + "\r\nA small peach costs " + string.Format("{0:c}", BuyPeach) + ", but you do not have enough money.";
         this.TB.SelectionStart = this.TB.Text.Length;
         this.TB.ScrollToCaret();
         this.TB.Refresh();
@@ -755,8 +755,8 @@ namespace WindowsFormsApplication1
       else
       {
         ++this.Peach;
-        this.Dollars -= 1.2000000476837158;
-        this.TB.Text = this.TB.Text + "\r\nYou buy a peach for " + string.Format("{0:c}", 1.2000000476837158) + ".";
+        this.Dollars -= BuyPeach;
+        this.TB.Text = this.TB.Text + "\r\nYou buy a peach for " + string.Format("{0:c}", BuyPeach) + ".";
         this.TB.SelectionStart = this.TB.Text.Length;
         this.TB.ScrollToCaret();
         this.TB.Refresh();
@@ -820,7 +820,7 @@ namespace WindowsFormsApplication1
       if (this.area != InsideShop)
         this.tip.Show("Small peach\r\nCalories: 30\r\nFruit: 1 halfcup", (IWin32Window) this, 425, 125);
       else if (this.Didbuy)
-        this.tip.Show("Small peach\r\nCalories: 30\r\nFruit: 1 halfcup\r\nBuy: " + string.Format("{0:c}", 1.2000000476837158), (IWin32Window) this, 425, 125);
+        this.tip.Show("Small peach\r\nCalories: 30\r\nFruit: 1 halfcup\r\nBuy: " + string.Format("{0:c}", BuyPeach), (IWin32Window) this, 425, 125);
       else
         this.tip.Show("Small peach\r\nCalories: 30\r\nFruit: 1 halfcup\r\nSell: " + string.Format("{0:c}", d), (IWin32Window) this, 425, 125);
     }
@@ -832,7 +832,7 @@ namespace WindowsFormsApplication1
 
     private void BuyCandy_Click()
     {
-      if (this.Dollars < BuyCandy)
+      if (Math.Round(this.Dollars, 2) < BuyCandy)
       {
         this.TB.Text = this.TB.Text + "\r\nThis roll of chocolate candy costs " + string.Format("{0:c}", BuyCandy) + ", but you do not have enough money.";
         this.TB.SelectionStart = this.TB.Text.Length;

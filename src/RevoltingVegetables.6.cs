@@ -148,7 +148,7 @@ namespace WindowsFormsApplication1
 		{
 			if (Cookie >= 1)
 			{
-				// Cookie sale price Math.Truncate(3.5)/10 = $0.30. Buying costs 0.7F, so a
+				// Cookie sale price Math.Truncate(3.5)/10 = $0.30. Buying costs $0.70, so a
 				// buy-then-sell round trip loses $0.40.
 				double price = Math.Truncate(3.5)/10;
 				TB.Text += "\r\nYou sell a cookie for "+String.Format("{0:c}", price)+".";
@@ -174,11 +174,11 @@ namespace WindowsFormsApplication1
 		private void BuyCookie_Click()
 		{
 			// The check is strictly less than, so holding exactly the price still allows the
-			// purchase. Dollars is compared with a float constant, so 0.7F is widened before the
-			// comparison.
-			if (Dollars < 0.7F)
+			// purchase. Dollars is rounded to cents first, so sums such as 0.1 + 0.6 that land a
+			// hair under the price still count as the price.
+			if (Math.Round(Dollars, 2) < BuyCookie)
 			{
-				TB.Text += "\r\nA 4-inch cookie "+String.Format("{0:c}", 0.7F)+", but you do not have enough money.";
+				TB.Text += "\r\nA 4-inch cookie "+String.Format("{0:c}", BuyCookie)+", but you do not have enough money.";
 				TB.SelectionStart = TB.Text.Length;
 				TB.ScrollToCaret();
 				TB.Refresh();
@@ -188,8 +188,8 @@ namespace WindowsFormsApplication1
 			else
 			{
 				Cookie = Cookie+1;
-				Dollars = Dollars-0.7F;
-				TB.Text += "\r\nYou buy a 4-inch chocolate chip cookie for "+String.Format("{0:c}", 0.7F)+".";
+				Dollars = Dollars-BuyCookie;
+				TB.Text += "\r\nYou buy a 4-inch chocolate chip cookie for "+String.Format("{0:c}", BuyCookie)+".";
 				TB.SelectionStart = TB.Text.Length;
 				TB.ScrollToCaret();
 				TB.Refresh();
@@ -240,7 +240,7 @@ namespace WindowsFormsApplication1
 			{
 				if (Didbuy == true)
 				{
-					tip.Show("4 inch chocolate chip cookie\r\nCalories: 192\r\nGrain: 1 ounce equivalent\r\n\r\nBuy: "+String.Format("{0:c}", 0.7F)+"", this, 425, 125);
+					tip.Show("4 inch chocolate chip cookie\r\nCalories: 192\r\nGrain: 1 ounce equivalent\r\n\r\nBuy: "+String.Format("{0:c}", BuyCookie)+"", this, 425, 125);
 				}
 				else
 				{
@@ -285,7 +285,7 @@ namespace WindowsFormsApplication1
 
 		private void BuyJuice_Click()
 		{
-			if (Dollars < BuyJuice)
+			if (Math.Round(Dollars, 2) < BuyJuice)
 			{
 				TB.Text += "\r\n8 ounces of grape juice costs "+String.Format("{0:c}", BuyJuice)+", but you do not have enough money.";
 				TB.SelectionStart = TB.Text.Length;
@@ -390,7 +390,7 @@ namespace WindowsFormsApplication1
 
 		private void BuySMilk_Click()
 		{
-			if (Dollars < BuySMilk)
+			if (Math.Round(Dollars, 2) < BuySMilk)
 			{
 				TB.Text += "\r\n8 ounces of skim milk costs "+String.Format("{0:c}", BuySMilk)+", but you do not have enough money.";
 				TB.SelectionStart = TB.Text.Length;
@@ -494,7 +494,7 @@ namespace WindowsFormsApplication1
 
 		private void BuyChicken_Click()
 		{
-			if (Dollars < BuyChicken)
+			if (Math.Round(Dollars, 2) < BuyChicken)
 			{
 				TB.Text += "\r\nA small battered fried chicken breast costs "+String.Format("{0:c}", BuyChicken)+", but you do not have enough money.";
 				TB.SelectionStart = TB.Text.Length;
@@ -598,7 +598,7 @@ namespace WindowsFormsApplication1
 
 		private void BuyBurger_Click()
 		{
-			if (Dollars < BuyBurger)
+			if (Math.Round(Dollars, 2) < BuyBurger)
 			{
 				TB.Text += "\r\nA double decker cheeseburger with special sauce costs "+String.Format("{0:c}", BuyBurger)+", but you do not have enough money.";
 				TB.SelectionStart = TB.Text.Length;
@@ -708,7 +708,7 @@ namespace WindowsFormsApplication1
 
 		private void BuyPizza_Click()
 		{
-			if (Dollars < BuyPizza)
+			if (Math.Round(Dollars, 2) < BuyPizza)
 			{
 				TB.Text += "\r\nA small, 8-inch cheese pizza costs "+String.Format("{0:c}", BuyPizza)+", but you do not have enough money.";
 				TB.SelectionStart = TB.Text.Length;
@@ -1107,7 +1107,7 @@ namespace WindowsFormsApplication1
 		}
 
 		/// <summary>
-		/// At level 1 only the Eat button comes back. At higher levels the menu to restore depends
+		/// At level 1 the food list closes and only the Eat button comes back. At higher levels the menu to restore depends
 		/// on the area and, in the shop, on whether the buy or the sell list is open.
 		/// </summary>
 		private void FoodBack_Click(object sender, System.EventArgs e)
@@ -1115,7 +1115,7 @@ namespace WindowsFormsApplication1
 			if (level == 1)
 			{
 				Eat.Visible = true;
-				FoodBack.Visible = false;
+				Food_Remove();
 			}
 			else
 			{

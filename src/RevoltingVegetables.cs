@@ -166,20 +166,20 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// Prices in the same unit as Dollars.
         /// </summary>
-        const double BuyCarrot = 1.3f;
-        const double BuyPinto = 1.2f;
-        const double BuyPickle = 1.8f;
+        const double BuyCarrot = 1.3;
+        const double BuyPinto = 1.2;
+        const double BuyPickle = 1.8;
         const double BuyPeas = 1;
-        const double BuyPeach = 1.2f;
-        const double BuyWMilk = 0.7f;
-        const double BuySMilk = 0.8f;
-        const double BuyBread = 0.9f;
-        const double BuyCandy = 0.4f;
-        const double BuyCookie = 0.7f;
-        const double BuyChicken = 1.6f;
-        const double BuyBurger = 2.3f;
-        const double BuyPizza = 3.6f;
-        const double BuyJuice = 1.4f;
+        const double BuyPeach = 1.2;
+        const double BuyWMilk = 0.7;
+        const double BuySMilk = 0.8;
+        const double BuyBread = 0.9;
+        const double BuyCandy = 0.4;
+        const double BuyCookie = 0.7;
+        const double BuyChicken = 1.6;
+        const double BuyBurger = 2.3;
+        const double BuyPizza = 3.6;
+        const double BuyJuice = 1.4;
         Bitmap e_Image;
         private System.ComponentModel.IContainer components;
         private Button Run;
