@@ -562,8 +562,8 @@ namespace WindowsFormsApplication1
 
     private void BuyWMilk_Click()
     {
-      // The affordability check and the charge use the same constant, so Dollars cannot go below
-      // zero through this purchase.
+      // The affordability check and the charge use the same constant, so this purchase never
+      // takes more than the money shown.
       if (Math.Round(this.Dollars, 2) < BuyWMilk)
       {
         this.TB.Text = this.TB.Text + "\r\nEight ounces of whole milk cost " + string.Format("{0:c}", BuyWMilk) + ", but you do not have enough money.";
