@@ -180,10 +180,9 @@ namespace WindowsFormsApplication1
                myPlayer.Stop();
                myPlayer.Stream = this.GetType().Assembly.GetManifestResourceStream("$safeprojectname$.Resources.Sounds.Narrator - ending.wav");
                myPlayer.Play();
-               // Sleep blocks the UI thread for 25 seconds. The form neither repaints nor takes
-               // input while the ending narration plays, and the later Stop cuts off any narration
-               // still running.
-               System.Threading.Thread.Sleep(25000);
+               // Waits 25 seconds while the ending narration plays, with Finish off so it can't
+               // start the ending twice. The later Stop cuts off any narration still running.
+               WaitForClip(25000, Begin);
 
                // Whittle the screen down to just the scrolling parts
                Begin.Visible = false;
@@ -388,6 +387,26 @@ namespace WindowsFormsApplication1
             BText.ScrollToCaret();
             BText.Refresh();
                     
+        }
+
+        /// <summary>
+        /// Waits while a clip plays, with the transcript at its end, and keeps the form painting
+        /// and answering meanwhile. The given buttons are off until the wait ends, so no click
+        /// starts the next step before this one is done.
+        /// </summary>
+        private void WaitForClip(int milliseconds, params Control[] held)
+        {
+            CurserAtEnd();
+            foreach (Control button in held)
+                button.Enabled = false;
+            System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < milliseconds && !IsDisposed)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            foreach (Control button in held)
+                button.Enabled = true;
         }
     }
 }

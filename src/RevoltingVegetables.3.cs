@@ -278,11 +278,9 @@ namespace WindowsFormsApplication1
                         // The blank lines put into AText before the pause mark where the narrator
                         // line lands among the choices.
                         AText.Text = AText.Text + "\r\n" + "\r\n";
-                        // Thread.Sleep blocks the UI thread for 9000 ms. Because Play is
-                        // asynchronous, the clip keeps playing during the wait. The narrator line
-                        // is only added after the wait, and the form does not repaint until this
-                        // method returns.
-                        Thread.Sleep(9000);
+                        // Waits 9000 ms while the clip plays. The narrator line is only added
+                        // after the wait, and the replies and Done are off until then.
+                        WaitForClip(9000, ChoiceA, ChoiceB, Done);
 
                         TB.Text = TB.Text + "\r\n" + "Narrator: Russ takes a tiny plastic pony out of his pocket and starts talking to it." + "\r\n";
 
@@ -357,7 +355,7 @@ namespace WindowsFormsApplication1
                         // This 15500 ms wait comes before any second clip can start. Without it,
                         // the Stop call below would cut off the "bring proof" clip right away on
                         // the path that has no carrot seeds.
-                        System.Threading.Thread.Sleep(15500);
+                        WaitForClip(15500, ChoiceA, ChoiceB, Done);
                         CurserAtEnd();
                         // RussQuest is set on both paths, before the seed check, so the quest
                         // counts as given whether or not the player can prove it now.
@@ -503,9 +501,9 @@ namespace WindowsFormsApplication1
 
                         TB.Text = TB.Text + "\r\n" + "Russ: Well this is what you’ve gotta do, if they pull a vegetable knife on you, you pull a blender.  If they send one of yours to the cutting board, you send one of theirs to the frying pan.  You’ve got to appear tough.  That’s the vegetable way!  Isn’t that right Rainbow Kisses?" + "\r\n";
                         AText.Text = AText.Text + "\r\n" + "\r\n";
-                        // This blocks the UI thread for 21000 ms while the clip keeps playing. The
-                        // reply choices are only filled in after the wait.
-                        Thread.Sleep(21000);
+                        // Waits 21000 ms while the clip plays. The reply choices are only filled
+                        // in after the wait.
+                        WaitForClip(21000, ChoiceA, ChoiceB, Done);
                         YourspeechA = "I just want to know how to get in the plateau!";
 
                         AText.Text = AText.Text + "\r\n" + YourspeechA;

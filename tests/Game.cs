@@ -45,6 +45,15 @@ namespace RevoltingVegetables.Tests
             b.PerformClick();
         }
 
+        /// <summary>Clicks, and tells whether the form took a message while the click ran and the check then held.</summary>
+        public bool ClickAnswering(string button, Func<bool> check)
+        {
+            bool held = false;
+            Form.BeginInvoke(new Action(() => held = check()));
+            Click(button);
+            return held;
+        }
+
         /// <summary>The town after the intro (its last Begin click), then the given state.</summary>
         public static Game InTown(int level = 1)
         {

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace RevoltingVegetables.Tests
@@ -85,6 +86,21 @@ namespace RevoltingVegetables.Tests
         }
 
         [Theory]
+        [InlineData(402, "Russ: Look kid, you can try", "Narrator: Russ takes a tiny plastic pony out of his pocket")]
+        [InlineData(453, "That’s the vegetable way!", "I just want to know how to get in the plateau!")]
+        public void RussWaitsOutHisClipWithTheFormAnswering(int cue, string spoken, string next)
+        {
+            using (Game game = Beside(4, "FindRuss"))
+            {
+                game.Click("ReturnButton");
+                game.Set("Voicecue", cue);
+                Assert.True(game.ClickAnswering("ChoiceA", () => game.Log.Contains(spoken) && !game.Get<Button>("Done").Enabled));
+                Assert.Contains(next, game.Log + game.Text("AText"));
+                Assert.True(game.Get<Button>("ChoiceA").Enabled);
+            }
+        }
+
+        [Theory]
         [InlineData(1)]
         [InlineData(0)]
         public void RussAsksForProofAndTakesTheSeedsWhenHeld(int seeds)
@@ -94,8 +110,9 @@ namespace RevoltingVegetables.Tests
                 game.Set("carrotseeds", seeds);
                 game.Click("ReturnButton");
                 game.Set("Voicecue", 405);
-                game.Click("ChoiceA");
-                Assert.Contains("bring us proof that you have defeated a giant carrot", game.Log);
+                // While his clip plays the form answers, his line is in view and the replies are off.
+                Assert.True(game.ClickAnswering("ChoiceA", () => game.Log.Contains("bring us proof that you have defeated a giant carrot")
+                    && game.Get<TextBox>("TB").SelectionStart == game.Log.Length && !game.Get<Button>("ChoiceA").Enabled));
                 Assert.True(game.Get<bool>("RussQuest"));
 
                 if (seeds > 0)
@@ -178,7 +195,7 @@ namespace RevoltingVegetables.Tests
 
                 game.Click("Begin");
                 Assert.Equal("Finish", game.Text("Begin"));
-                game.Click("Begin");
+                Assert.True(game.ClickAnswering("Begin", () => !game.Get<Button>("Begin").Enabled));
 
                 Assert.Contains("Congratulations!!!\r\nYou have completed Revolting Vegetables.", game.Log);
                 Assert.Contains("Credits:", game.Log);
