@@ -107,9 +107,9 @@ namespace WindowsFormsApplication1
       this.TB.Text = this.TB.Text + "\r\nYou fall unconscious.";
       this.myPlayer.Stream = this.GetType().Assembly.GetManifestResourceStream("$safeprojectname$.Resources.Sounds.Death.wav");
       this.myPlayer.Play();
-      // This blocks the UI thread for 4 s so the death sound plays before the combat buttons are
-      // removed and the narration starts.
-      Thread.Sleep(4000);
+      // This waits 4 s so the death sound plays before the combat buttons are removed and the
+      // narration starts.
+      this.WaitForClip(4000);
       this.Combat_Remove();
 
       // The plateau (area 7) and the range from InsidePrison up to WrestlingArea share one defeat
@@ -131,8 +131,8 @@ namespace WindowsFormsApplication1
         this.myPlayer.Stream = this.GetType().Assembly.GetManifestResourceStream("$safeprojectname$.Resources.Sounds.Narrator - Player defeated.wav");
         this.myPlayer.Play();
         // This path has no background change, so it waits 9.5 s for the narrator clip before
-        // printing the wake-up line. The whole wait blocks the UI thread.
-        Thread.Sleep(9500);
+        // printing the wake-up line.
+        this.WaitForClip(9500);
         this.TB.Text = this.TB.Text + "\r\nWhen you wake up all of your money and vegetables are gone.";
         this.CurserAtEnd();
       }

@@ -59,7 +59,7 @@ namespace RevoltingVegetables.Tests
             using (Game game = InCarrotFight(0.9, 0.1, 0.5))
             {
                 game.Set("NumPHP", 1);
-                game.Click("Attack");
+                Assert.True(game.ClickAnswering("Attack", () => game.Log.Contains("You have been defeated.") && !game.Log.Contains("When you wake up")));
 
                 Assert.Contains("Your attack missed.", game.Log);
                 Assert.Contains("You have been defeated.", game.Log);
