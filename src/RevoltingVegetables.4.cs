@@ -273,8 +273,10 @@ namespace WindowsFormsApplication1
                     break;
             }
             // Every area sets the background image before Navigation_cleanup runs, because the
-            // button state depends on the new area.
+            // button state depends on the new area. The picture it replaces is released.
+            Image previous = PB.BackgroundImage;
             PB.BackgroundImage = e_Image;
+            if (previous != null) previous.Dispose();
             PB.Refresh();
             Navigation_cleanup();
         }
@@ -1012,7 +1014,7 @@ namespace WindowsFormsApplication1
                     CurserAtEnd();
                     break;
                 case WaterCanInside:
-                    TB.Text = TB.Text + "\r\nYou enter the restaurant. \t\nYou see a broccoli waitress and carrots seated at various tables.";
+                    TB.Text = TB.Text + "\r\nYou enter the restaurant. \r\nYou see a broccoli waitress and carrots seated at various tables.";
                     CurserAtEnd();
                     break;
                 case WaterCanBackroom:
