@@ -189,9 +189,7 @@ namespace WindowsFormsApplication1
                TB.Location = new System.Drawing.Point(268, 73); // Center this on top of the current picture
                TB.Multiline = true;
                TB.Size = new System.Drawing.Size(650, 450);
-               // TabIndex takes the value of WaterCanOutside. This only changes the tab order; the
-               // box's position is set above.
-               TB.TabIndex = WaterCanOutside;
+               TB.TabIndex = 20;
                TB.Visible = true;
 
                // Play the battle music then start to scroll the text on the windows

@@ -16,28 +16,28 @@ namespace WindowsFormsApplication1
             ReturnButton.Visible = false;            
             switch (area)
             {
-                case 2:
+                case Meadow2:
                     ReturnButton.Text = "Sara";
                     if (FindSara)
                     {
                         ReturnButton.Visible = true;
                     }
                     break;
-                case 4:
+                case RainArea:
                     ReturnButton.Text = "Russ";
                     if (FindRuss)
                     {
                        ReturnButton.Visible = true;
                     }
                     break;
-                case 5:
+                case PlateauInDistance:
                     ReturnButton.Text = "Luca";
                     if (FindLuca)
                     {
                         ReturnButton.Visible = true;
                     }
                     break;
-                case 3:
+                case Meadow3:
                     ReturnButton.Text = "W. Can";
                     if (FindCan)
                     {
@@ -48,7 +48,7 @@ namespace WindowsFormsApplication1
                     ReturnButton.Text = "Talk";
                     ReturnButton.Visible = true;
                     break;
-                case 7:
+                case PlateauInside:
                     ReturnButton.Text = "Talk";
                     ReturnButton.Visible = true;
                     break;
@@ -56,7 +56,7 @@ namespace WindowsFormsApplication1
                     ReturnButton.Text = "Talk";
                     ReturnButton.Visible = true;
                     break;
-                case 6: //nothing here yet
+                case PlateauOutside: //nothing here yet
                     break;
                 default:
                     break;
@@ -81,21 +81,21 @@ namespace WindowsFormsApplication1
             {
                 Explore.Text = "Explore";
             }
-            if (area == 20)
+            if (area == WaterCanOutside)
             {
                 Explore.Text = "Enter";
             }
-            if (area == 6)
+            if (area == PlateauOutside)
             {
                 Explore.Text = "Enter";
             }
-            if (area == 21)
+            if (area == WaterCanInside)
             {
                 Explore.Text = "Use Key";
             }
             // Explore is shown only in areas 0–6 and outside the restaurant, and never during a
             // dialogue. Areas 6 and WaterCanInside are then overridden below.
-            if ((area >= 0 && area < 7 || area == WaterCanOutside) && !DidNPC)
+            if ((area >= InTown && area < PlateauInside || area == WaterCanOutside) && !DidNPC)
             {
                 Explore.Visible = true;
             }
@@ -103,7 +103,7 @@ namespace WindowsFormsApplication1
             {
                 Explore.Visible = false;
             }
-            if (area == 6)
+            if (area == PlateauOutside)
             {
                 if (puzzle_done)
                 {
@@ -125,11 +125,11 @@ namespace WindowsFormsApplication1
                     Explore.Visible = false;
                 }
             }
-            if (area == 0)
+            if (area == InTown)
             {
                 Shop.Text = "To Shop";
             }
-            else if (area == 1)
+            else if (area == Meadow1)
             {
                 Shop.Text = "To Town";
             }
@@ -147,7 +147,7 @@ namespace WindowsFormsApplication1
             }
             // This range test assumes WaterCanBackroom is above every area that should offer the
             // back button.
-            if (area >= 0 && area <= WaterCanBackroom && !DidNPC)
+            if (area >= InTown && area <= WaterCanBackroom && !DidNPC)
             {
                 Shop.Visible = true;
             }
@@ -164,11 +164,11 @@ namespace WindowsFormsApplication1
             EastB.Visible = false;
             // Area 7 and the east–west corridor share the west and east buttons. The range ends
             // depend on the order of the StairArea, WrestlingArea and PicklingArea values.
-            if (area == 7 || area >= StairArea && area <= WrestlingArea)
+            if (area == PlateauInside || area >= StairArea && area <= WrestlingArea)
             {
                 WestB.Visible = true;
             }
-            if (area == 7 || area >= PicklingArea && area <= StairArea)
+            if (area == PlateauInside || area >= PicklingArea && area <= StairArea)
             {
                 EastB.Visible = true;
             }
@@ -186,31 +186,31 @@ namespace WindowsFormsApplication1
             thirteen.Visible = false;
             switch (area)
             {
-                case 0:
+                case InTown:
                     Stream stream000 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.town.jpg");
                     e_Image = new Bitmap(stream000);
                     break;
-                case 1:
+                case Meadow1:
                     Stream str009 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.meadow1.jpg");
                     e_Image = new Bitmap(str009);
                     break;
-                case 2:
+                case Meadow2:
                     Stream stream002 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.meadow2.jpg");
                     e_Image = new Bitmap(stream002);
                     break;
-                case 3:
+                case Meadow3:
                     Stream str010 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.meadow3.jpg");
                     e_Image = new Bitmap(str010);
                     break;
-                case 4:
+                case RainArea:
                     Stream str011 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.meadowstorm.jpg");
                     e_Image = new Bitmap(str011);
                     break;
-                case 5:
+                case PlateauInDistance:
                     Stream str012 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.plateau1.jpg");
                     e_Image = new Bitmap(str012);
                     break;
-                case 6:
+                case PlateauOutside:
                     Stream str013 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.plateauplaceholder.jpg");
                     e_Image = new Bitmap(str013);
                     if (!puzzle_done)
@@ -226,7 +226,7 @@ namespace WindowsFormsApplication1
                         Explore.Visible = false;
                     }
                     break;
-                case 7:
+                case PlateauInside:
                     Stream stream003 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.dungeon.jpg");
                     e_Image = new Bitmap(stream003);
                     break;
@@ -234,7 +234,7 @@ namespace WindowsFormsApplication1
                     Stream str014 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.watering can ext.jpg");
                     e_Image = new Bitmap(str014);
                     break;
-                case 21:
+                case WaterCanInside:
                     Stream str015 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.wateringcan.jpg");
                     e_Image = new Bitmap(str015);
                     break;
@@ -243,7 +243,7 @@ namespace WindowsFormsApplication1
                     e_Image = new Bitmap(stream004);
                     break;
 
-                case 23:
+                case InsidePrison:
                     Stream str016 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.cell.jpg");
                     e_Image = new Bitmap(str016);
                     break;
@@ -749,7 +749,7 @@ namespace WindowsFormsApplication1
         {
             // The first visit to area 3 discovers the restaurant. After that, Return_Click handles
             // going there, so this branch only fires once.
-            if ((area == 3)&&(!FindCan))
+            if ((area == Meadow3)&&(!FindCan))
             {
                 area = WaterCanOutside;
                 FindCan = true;
@@ -789,15 +789,15 @@ namespace WindowsFormsApplication1
 
         private void Return_Click(object sender, EventArgs e)
         {
-            if ((area == 2) && (FindSara == true))
+            if ((area == Meadow2) && (FindSara == true))
             {
                 SaraEncounter();
             }
-            if ((area == 4) && (FindRuss == true))
+            if ((area == RainArea) && (FindRuss == true))
             {
                 RussEncounter();
             }
-            if ((area == 5) && (FindLuca == true))
+            if ((area == PlateauInDistance) && (FindLuca == true))
             {
                 LucaEncounter();
             }
@@ -805,11 +805,11 @@ namespace WindowsFormsApplication1
             {
                 WaitressEncounter();
             }
-            if (area == 7)
+            if (area == PlateauInside)
             {
                 PhoneyEncounter();
             }
-            if ((area == 3)&&(FindCan))
+            if ((area == Meadow3)&&(FindCan))
             {
                 area = WaterCanOutside;
                 SetAreaBackground();
@@ -826,11 +826,11 @@ namespace WindowsFormsApplication1
             {
                 tip.Show("Talk to the waitress.", this, 425, 125);
             }
-            else if (area == 3)
+            else if (area == Meadow3)
             {
                 tip.Show("Go to the Watering Can restaurant.", this, 425, 125);
             }
-            else if (area == 7)
+            else if (area == PlateauInside)
             {
                 tip.Show("Talk to the prisoner.", this, 425, 125);
             }
@@ -838,15 +838,15 @@ namespace WindowsFormsApplication1
             {
                 tip.Show("Talk to the shopkeeper.", this, 425, 125);
             }
-            else if (area == 2)
+            else if (area == Meadow2)
             {
                 tip.Show("Talk to Sara O'Hara", this, 425, 125);
             }
-            else if (area == 4)
+            else if (area == RainArea)
             {
                 tip.Show("Talk to Russ.", this, 425, 125);
             }
-            else if (area == 5)
+            else if (area == PlateauInDistance)
             {
                 tip.Show("Talk to Luca.", this, 425, 125);
             }
@@ -862,11 +862,11 @@ namespace WindowsFormsApplication1
             {
                 tip.Show("Use the key to get into the backroom.", this, 425, 125);
             }
-            else if (area == 20)
+            else if (area == WaterCanOutside)
             {
                 tip.Show("Enter the restaurant.", this, 425, 125);
             }
-            else if (area == 6)
+            else if (area == PlateauOutside)
             {
                 tip.Show("Enter the plateau.", this, 425, 125);
             }
@@ -888,7 +888,7 @@ namespace WindowsFormsApplication1
         {
             Display_status();
             CalorieBurn();
-            if (area + 1 != 7)
+            if (area + 1 != PlateauInside)
             {
                 TB.Text = TB.Text + "\r\nYou head deeper into the meadow.";
             }
@@ -901,7 +901,7 @@ namespace WindowsFormsApplication1
             // Encounter_Check.
             area = area + 1;
             SetAreaBackground();
-            if (area > 0 && area < 7)
+            if (area > InTown && area < PlateauInside)
             {
                 Encounter_Check();
             }
@@ -914,13 +914,13 @@ namespace WindowsFormsApplication1
             double random = rand.NextDouble();
             switch (area)
             {
-                case 0:
+                case InTown:
                     TB.Text = TB.Text + "\r\nYou are in a run down rurual town.";
                     CurserAtEnd();
                     break;
-                case 1:
+                case Meadow1:
                     random = rand.NextDouble();
-                    if ((area == 1)&&(level == 1))
+                    if ((area == Meadow1)&&(level == 1))
                     {
                         // Forcing the roll to 0 makes the first meadow visit at level 1 always a
                         // carrot fight, and the fight check below sees the same 0.
@@ -931,7 +931,7 @@ namespace WindowsFormsApplication1
                         CarrotEncounter();
                     }
                     break;
-                case 2:
+                case Meadow2:
                     random = rand.NextDouble();
                     if (random <= 0.35)
                     {
@@ -946,7 +946,7 @@ namespace WindowsFormsApplication1
                         PeaPodEncounter();
                     }
                     break;
-                case 3:
+                case Meadow3:
                     random = rand.NextDouble();
                     if (random <= 0.05)
                     {
@@ -969,7 +969,7 @@ namespace WindowsFormsApplication1
                         PickleEncounter();
                     }
                     break;
-                case 4:
+                case RainArea:
                     random = rand.NextDouble();
                     if (random <= 0.20)
                     {
@@ -984,7 +984,7 @@ namespace WindowsFormsApplication1
                         PickleEncounter();
                     }
                     break;
-                case 5:
+                case PlateauInDistance:
                     random = rand.NextDouble();
                     if (random <= 0.2)
                     {
@@ -999,13 +999,13 @@ namespace WindowsFormsApplication1
                         PickleEncounter();
                     }
                     break;
-                case 6:
+                case PlateauOutside:
                     TB.Text   = TB.Text + "\r\nYou reach the top of the plateau and see a monolith with buttons.";
                     TB.Text = TB.Text + "\r\nA castle can be seen in the distance?";
                     CurserAtEnd();
 
                     break;
-                case 7:
+                case PlateauInside:
                     TB.Text = TB.Text + "\r\nYou enter the plateau and see a jail cell directly ahead.";
                     TB.Text = TB.Text + "\r\nThere is also a passage here that heads both east and west.";
                     CurserAtEnd();
@@ -1021,7 +1021,7 @@ namespace WindowsFormsApplication1
                     TB.Text = TB.Text + "\r\nThere are many bags of fertilizer in this storage room.";
                     CurserAtEnd();
                     break;
-                case 23:
+                case InsidePrison:
                     TB.Text = TB.Text + "\r\nYou are in prison.";
                     CurserAtEnd();
                     break;
@@ -1066,7 +1066,7 @@ namespace WindowsFormsApplication1
             }
             // The fight check reuses the roll from the switch, so it matches whichever encounter
             // method ran only when the roll was 0.8 or less.
-            if ((area > 0 && area < 6) || (area >= PicklingArea && area <= WrestlingArea))
+            if ((area > InTown && area < PlateauOutside) || (area >= PicklingArea && area <= WrestlingArea))
             {
                 if (random <= 0.8)
                 {

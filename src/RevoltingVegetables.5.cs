@@ -18,12 +18,12 @@ namespace WindowsFormsApplication1
       double num = this.rand.NextDouble();
       // Area 6 and the inside of the water-can building always force a move, so the player can
       // never stay stuck there.
-      if (this.area == 6)
+      if (this.area == PlateauOutside)
         num = 1.0;
       if (this.area == WaterCanInside)
         num = 1.0;
       // In area 1 the move chance rises to about 50%, because any num above 0.5 is forced to 1.0.
-      if (this.area == 1 && num > 0.5)
+      if (this.area == Meadow1 && num > 0.5)
         num = 1.0;
       if (num > 0.7)
       {
@@ -33,8 +33,8 @@ namespace WindowsFormsApplication1
         if (this.area > InsideShop)
           this.area = InsideShop;
         // Area 7 needs the puzzle solved, so the player is held at 6 until puzzle_done is set.
-        if (this.area == 7 && !this.puzzle_done)
-          this.area = 6;
+        if (this.area == PlateauInside && !this.puzzle_done)
+          this.area = PlateauOutside;
         // Stepping onto WaterCanInside goes straight to WaterCanBackroom when the key is held.
         // Without the key the player stays inside.
         if (this.area == WaterCanInside)
@@ -47,32 +47,32 @@ namespace WindowsFormsApplication1
         // Each NPC gate pulls the player back one area and runs that NPC's scene until its Find
         // flag is set. The gates are checked in ascending order, so only the first unmet gate
         // applies.
-        if (this.area == 3 && !this.FindSara)
+        if (this.area == Meadow3 && !this.FindSara)
         {
-          this.area = 2;
+          this.area = Meadow2;
           this.SaraEncounter();
           this.DidNPC = true;
         }
-        if (this.area == 5 && !this.FindRuss)
+        if (this.area == PlateauInDistance && !this.FindRuss)
         {
-          this.area = 4;
+          this.area = RainArea;
           this.RussEncounter();
           this.DidNPC = true;
         }
         // The Luca gate also catches a move that was held at 6 by the puzzle check above. The
         // puzzle check runs first, so 7 becomes 6, which then becomes 5 if Luca is not found yet.
-        if (this.area == 6 && !this.FindLuca)
+        if (this.area == PlateauOutside && !this.FindLuca)
         {
-          this.area = 5;
+          this.area = PlateauInDistance;
           this.LucaEncounter();
           this.DidNPC = true;
         }
         // progress only records the furthest area up to 7. The plateau gets its own message, and
         // all lower new areas share one message.
-        if (this.area <= 7 && this.area > this.progress)
+        if (this.area <= PlateauInside && this.area > this.progress)
         {
           this.progress = this.area;
-          if (this.area != 7)
+          if (this.area != PlateauInside)
           {
             this.TB.Text = this.TB.Text + "\r\nYou have explored and found a new part of the meadow.";
           }
@@ -88,7 +88,7 @@ namespace WindowsFormsApplication1
       }
       // Random encounters happen only in areas 1 to 5, and not on a turn that already ran an NPC
       // scene.
-      if (!this.DidNPC && this.area > 0 && this.area < 6)
+      if (!this.DidNPC && this.area > InTown && this.area < PlateauOutside)
         this.Encounter_Check();
       // The "nothing of interest" line is printed only when the turn produced no move, NPC scene
       // or fight.
@@ -115,12 +115,12 @@ namespace WindowsFormsApplication1
       // The plateau (area 7) and the range from InsidePrison up to WrestlingArea share one defeat
       // path. It moves the player to area 7 and redraws the background. Everywhere else the player
       // stays in the current area.
-      if (this.area == 7 || this.area >= InsidePrison && this.area <= WrestlingArea)
+      if (this.area == PlateauInside || this.area >= InsidePrison && this.area <= WrestlingArea)
       {
         this.myPlayer.Stop();
         this.myPlayer.Stream = this.GetType().Assembly.GetManifestResourceStream("$safeprojectname$.Resources.Sounds.Narrator - Player defeated.wav");
         this.myPlayer.Play();
-        this.area = 7;
+        this.area = PlateauInside;
         this.TB.Text = this.TB.Text + "\r\nWhen you wake up all of your money and vegetables are gone.";
         this.SetAreaBackground();
         this.CurserAtEnd();
@@ -402,7 +402,7 @@ namespace WindowsFormsApplication1
       // enters the shop instead of drawing a background.
       --this.area;
       if (this.area == 19)
-        this.area = 3;
+        this.area = Meadow3;
       if (this.area > -1)
       {
         // The main menu comes back with the step, so Eat, hidden inside the restaurant, is
@@ -418,7 +418,7 @@ namespace WindowsFormsApplication1
 
     public void To_Town_Hover(object sender, EventArgs e)
     {
-      if (this.area == 0)
+      if (this.area == InTown)
         this.tip.Show("Walk into the general store.", (IWin32Window) this, 425, 125);
       else if (this.area == WaterCanInside)
         this.tip.Show("Walk outside the restaurant.", (IWin32Window) this, 425, 125);
@@ -552,7 +552,7 @@ namespace WindowsFormsApplication1
       this.LeaveShop.Visible = false;
       this.Display_status();
       // Leaving the shop always puts the player at area 0, the town edge.
-      this.area = 0;
+      this.area = InTown;
       this.MainMenu_Add();
       this.DidNPC = false;
       this.SetAreaBackground();
@@ -804,7 +804,7 @@ namespace WindowsFormsApplication1
         this.TB.Text = this.TB.Text + "\r\nThis counts as 1 halfcup of fruit.";
         this.CurserAtEnd();
         --this.Peach;
-        this.Calorie += InsideShop;
+        this.Calorie += 30;
         ++this.Fruit;
         this.AfterEating();
       }

@@ -52,7 +52,7 @@ namespace WindowsFormsApplication1
 				TB.Text += "\r\nThis counts as 1 halfcup of vegetables.";
 				CurserAtEnd();
 				Carrot = Carrot - 1;
-				Calorie = Calorie + StairArea;
+				Calorie = Calorie + 25;
 				Vegetable = Vegetable+1;
 				AfterEating();
 			}
@@ -867,11 +867,11 @@ namespace WindowsFormsApplication1
 		{
 			if (foodshow == true)
 			{
-				tip.Show("Hide your food inventory.", this, InsideShop, 300);	
+				tip.Show("Hide your food inventory.", this, 30, 300);	
 			}
 			else
 			{
-				tip.Show("Show your food inventory.", this, InsideShop, 300);	
+				tip.Show("Show your food inventory.", this, 30, 300);	
 			}
 		}
 
@@ -945,11 +945,11 @@ namespace WindowsFormsApplication1
 		{
 			if (requireshow == true)
 			{
-				tip.Show("Hide your food requirements.", this, InsideShop, 150);
+				tip.Show("Hide your food requirements.", this, 30, 150);
 			}
 			else
 			{
-				tip.Show("Show your food requirements.", this, InsideShop, 150);	
+				tip.Show("Show your food requirements.", this, 30, 150);	
 			}
 		}
 
@@ -969,7 +969,7 @@ namespace WindowsFormsApplication1
 			// Health is raised first and then clamped to NumPMaxHP, so it never stays above the
 			// maximum. If the sum lands exactly on the maximum, the "regained" message is shown
 			// rather than the maximum message.
-			NumPHP = NumPHP + WaterCanOutside;
+			NumPHP = NumPHP + 20;
 			if (NumPHP > NumPMaxHP)
 			{
 				NumPHP = NumPMaxHP;

@@ -315,7 +315,7 @@ namespace WindowsFormsApplication1
            // The areas form a west-to-east chain: PicklingArea, area 7, StairArea, WrestlingArea.
            if (area == StairArea)
            {
-               area = 7;
+               area = PlateauInside;
                //CELLDISPLAY
                TB.Text = TB.Text + "\r\nYou see a prison cell in front of you.";
            }
@@ -325,7 +325,7 @@ namespace WindowsFormsApplication1
                //STAIRDISPLAY
                TB.Text = TB.Text + "\r\nYou see a long stairway heading upward.";
            }
-           else if (area == 7)
+           else if (area == PlateauInside)
            {
                area = PicklingArea;
                //PICKLINGAREADISPLAY
@@ -355,11 +355,11 @@ namespace WindowsFormsApplication1
             Display_status();
             if (area == PicklingArea)
            {
-               area = 7;
+               area = PlateauInside;
                //CELLDISPLAY
                TB.Text = TB.Text + "\r\nYou see a prison cell in front of you.";
            }
-           else if (area == 7)
+           else if (area == PlateauInside)
            {
                area = StairArea;
                //STAIRDISPLAY
