@@ -13,19 +13,19 @@ namespace WindowsFormsApplication1
       this.Didmove = false;
       this.DidNPC = false;
       this.Display_status();
-      // num is in [0,1). Without the overrides below, a move happens only when num > 0.7, roughly
+      // roll is in [0,1). Without the overrides below, a move happens only when roll > 0.7, roughly
       // a 30% chance.
-      double num = this.rand.NextDouble();
+      double roll = this.rand.NextDouble();
       // Area 6 and the inside of the water-can building always force a move, so the player can
       // never stay stuck there.
       if (this.area == PlateauOutside)
-        num = 1.0;
+        roll = 1.0;
       if (this.area == WaterCanInside)
-        num = 1.0;
-      // In area 1 the move chance rises to about 50%, because any num above 0.5 is forced to 1.0.
-      if (this.area == Meadow1 && num > 0.5)
-        num = 1.0;
-      if (num > 0.7)
+        roll = 1.0;
+      // In area 1 the move chance rises to about 50%, because any roll above 0.5 is forced to 1.0.
+      if (this.area == Meadow1 && roll > 0.5)
+        roll = 1.0;
+      if (roll > 0.7)
       {
         this.Didmove = true;
         ++this.area;
@@ -174,17 +174,14 @@ namespace WindowsFormsApplication1
         // Explore reach WaterCanBackroom.
         if (this.CurrentMonster != "Al Capoche")
         {
-          double num = this.rand.NextDouble();
-          // Loot is num truncated to tenths plus Treasurebonus, floored at zero. For example, num
+          double roll = this.rand.NextDouble();
+          // Loot is roll truncated to tenths plus Treasurebonus, floored at zero. For example, roll
           // 0.57 with bonus 0.2 gives 0.5 + 0.2 = $0.70. With bonus -0.3 it gives max(0.2, 0) =
           // $0.20.
-          double d = Math.Max(Math.Truncate(num * 10.0) / 10.0 + this.Treasurebonus, 0.0);
-          this.Dollars += d;
+          double loot = Math.Max(Math.Truncate(roll * 10.0) / 10.0 + this.Treasurebonus, 0.0);
+          this.Dollars += loot;
           this.TB.Text = this.TB.Text + "Congratulations!  The creature has been defeated.\r\n";
-          TextBox tb = this.TB;
-          string[] strArray = new string[8] { this.TB.Text, "You have found ", string.Format("{0:c}", d), " and ", this.foodtreasure, " on the ", this.CurrentMonster, "\r\n" };
-          string str = string.Concat(strArray);
-          tb.Text = str;
+          this.TB.Text = this.TB.Text + "You have found " + string.Format("{0:c}", loot) + " and " + this.foodtreasure + " on the " + this.CurrentMonster + "\r\n";
           if (this.CurrentMonster == "Carrot")
             ++this.Carrot;
           if (this.CurrentMonster == "Pinto Beans")
@@ -238,12 +235,12 @@ namespace WindowsFormsApplication1
 
     public void Attack_Hover(object sender, EventArgs e)
     {
-      this.tip.Show("Attack the creature.", (IWin32Window) this, 425, 125);
+      this.tip.Show("Attack the creature.", this, 425, 125);
     }
 
     private void Attack_Leave(object sender, EventArgs e)
     {
-      this.tip.Hide((IWin32Window) this);
+      this.tip.Hide(this);
     }
 
     private void Chop_Click(object sender, EventArgs e)
@@ -261,12 +258,12 @@ namespace WindowsFormsApplication1
 
     public void Chop_Hover(object sender, EventArgs e)
     {
-      this.tip.Show("Strike with a powerful blow.", (IWin32Window) this, 425, 125);
+      this.tip.Show("Strike with a powerful blow.", this, 425, 125);
     }
 
     private void Chop_Leave(object sender, EventArgs e)
     {
-      this.tip.Hide((IWin32Window) this);
+      this.tip.Hide(this);
     }
 
     private void Run_Click(object sender, EventArgs e)
@@ -286,12 +283,12 @@ namespace WindowsFormsApplication1
 
     public void Run_Hover(object sender, EventArgs e)
     {
-      this.tip.Show("Flee from battle.", (IWin32Window) this, 425, 125);
+      this.tip.Show("Flee from battle.", this, 425, 125);
     }
 
     private void Run_Leave(object sender, EventArgs e)
     {
-      this.tip.Hide((IWin32Window) this);
+      this.tip.Hide(this);
     }
 
     /// <summary>
@@ -334,12 +331,12 @@ namespace WindowsFormsApplication1
 
     public void EatBattle_Hover(object sender, EventArgs e)
     {
-      this.tip.Show("Select foods to eat.", (IWin32Window) this, 425, 125);
+      this.tip.Show("Select foods to eat.", this, 425, 125);
     }
 
     private void EatBattle_Leave(object sender, EventArgs e)
     {
-      this.tip.Hide((IWin32Window) this);
+      this.tip.Hide(this);
     }
 
     private void Eat_Click(object sender, EventArgs e)
@@ -384,12 +381,12 @@ namespace WindowsFormsApplication1
 
     public void Eat_Hover(object sender, EventArgs e)
     {
-      this.tip.Show("Select foods to eat.", (IWin32Window) this, 425, 125);
+      this.tip.Show("Select foods to eat.", this, 425, 125);
     }
 
     private void Eat_Leave(object sender, EventArgs e)
     {
-      this.tip.Hide((IWin32Window) this);
+      this.tip.Hide(this);
     }
 
     private void To_Town_Click(object sender, EventArgs e)
@@ -419,18 +416,18 @@ namespace WindowsFormsApplication1
     public void To_Town_Hover(object sender, EventArgs e)
     {
       if (this.area == InTown)
-        this.tip.Show("Walk into the general store.", (IWin32Window) this, 425, 125);
+        this.tip.Show("Walk into the general store.", this, 425, 125);
       else if (this.area == WaterCanInside)
-        this.tip.Show("Walk outside the restaurant.", (IWin32Window) this, 425, 125);
+        this.tip.Show("Walk outside the restaurant.", this, 425, 125);
       else if (this.area == WaterCanOutside)
-        this.tip.Show("Head away from the restaurant.", (IWin32Window) this, 425, 125);
+        this.tip.Show("Head away from the restaurant.", this, 425, 125);
       else
-        this.tip.Show("Walk toward town.", (IWin32Window) this, 425, 125);
+        this.tip.Show("Walk toward town.", this, 425, 125);
     }
 
     private void To_Town_Leave(object sender, EventArgs e)
     {
-      this.tip.Hide((IWin32Window) this);
+      this.tip.Hide(this);
     }
 
     private void In_Shop_Click()
@@ -487,12 +484,12 @@ namespace WindowsFormsApplication1
 
     public void Buy_Hover(object sender, EventArgs e)
     {
-      this.tip.Show("Look at foods to buy.", (IWin32Window) this, 425, 125);
+      this.tip.Show("Look at foods to buy.", this, 425, 125);
     }
 
     private void Buy_Leave(object sender, EventArgs e)
     {
-      this.tip.Hide((IWin32Window) this);
+      this.tip.Hide(this);
     }
 
     /// <summary>
@@ -537,12 +534,12 @@ namespace WindowsFormsApplication1
 
     public void Sell_Hover(object sender, EventArgs e)
     {
-      this.tip.Show("Sell some of your food.", (IWin32Window) this, 425, 125);
+      this.tip.Show("Sell some of your food.", this, 425, 125);
     }
 
     private void Sell_Leave(object sender, EventArgs e)
     {
-      this.tip.Hide((IWin32Window) this);
+      this.tip.Hide(this);
     }
 
     private void LeaveShop_Click(object sender, EventArgs e)
@@ -596,12 +593,12 @@ namespace WindowsFormsApplication1
       {
         // The sell price is the truncated constant divided by ten: Truncate(3.4999...) = 3, so
         // milk sells for $0.30. The hover tip uses the same expression.
-        double d = Math.Truncate(3.49999994039536) / 10.0;
-        this.TB.Text = this.TB.Text + "\r\nYou sell eight ounces of milk for " + string.Format("{0:c}", d) + ".";
+        double price = Math.Truncate(3.49999994039536) / 10.0;
+        this.TB.Text = this.TB.Text + "\r\nYou sell eight ounces of milk for " + string.Format("{0:c}", price) + ".";
         this.TB.SelectionStart = this.TB.Text.Length;
         this.TB.ScrollToCaret();
         this.TB.Refresh();
-        this.Dollars += d;
+        this.Dollars += price;
         --this.WMilk;
         this.Voicecue = 3006;
         this.Playvoice();
@@ -639,18 +636,18 @@ namespace WindowsFormsApplication1
 
     public void FoodWMilk_Hover(object sender, EventArgs e)
     {
-      double d = Math.Truncate(3.49999994039536) / 10.0;
+      double price = Math.Truncate(3.49999994039536) / 10.0;
       if (this.area != InsideShop)
-        this.tip.Show("Eight ounces of whole milk\r\nCalories: 146\r\nMilk: 1 cup", (IWin32Window) this, 425, 125);
+        this.tip.Show("Eight ounces of whole milk\r\nCalories: 146\r\nMilk: 1 cup", this, 425, 125);
       else if (this.Didbuy)
-        this.tip.Show("Eight ounces of whole milk\r\nCalories: 146\r\nMilk: 1 cup\r\nBuy: " + string.Format("{0:c}", BuyWMilk), (IWin32Window) this, 425, 125);
+        this.tip.Show("Eight ounces of whole milk\r\nCalories: 146\r\nMilk: 1 cup\r\nBuy: " + string.Format("{0:c}", BuyWMilk), this, 425, 125);
       else
-        this.tip.Show("Eight ounces of whole milk\r\nCalories: 146\r\nMilk: 1 cup\r\nSell: " + string.Format("{0:c}", d), (IWin32Window) this, 425, 125);
+        this.tip.Show("Eight ounces of whole milk\r\nCalories: 146\r\nMilk: 1 cup\r\nSell: " + string.Format("{0:c}", price), this, 425, 125);
     }
 
     private void FoodWMilk_Leave(object sender, EventArgs e)
     {
-      this.tip.Hide((IWin32Window) this);
+      this.tip.Hide(this);
     }
 
     private void BuyBread_Click()
@@ -686,12 +683,12 @@ namespace WindowsFormsApplication1
       if (this.Bread >= 1)
       {
         // Truncate(4.4999...) = 4, so bread sells for $0.40.
-        double d = Math.Truncate(4.49999988079071) / 10.0;
-        this.TB.Text = this.TB.Text + "\r\nYou sell a slice of bread for " + string.Format("{0:c}", d) + ".";
+        double price = Math.Truncate(4.49999988079071) / 10.0;
+        this.TB.Text = this.TB.Text + "\r\nYou sell a slice of bread for " + string.Format("{0:c}", price) + ".";
         this.TB.SelectionStart = this.TB.Text.Length;
         this.TB.ScrollToCaret();
         this.TB.Refresh();
-        this.Dollars += d;
+        this.Dollars += price;
         --this.Bread;
         this.Voicecue = 3006;
         this.Playvoice();
@@ -727,18 +724,18 @@ namespace WindowsFormsApplication1
 
     public void FoodBread_Hover(object sender, EventArgs e)
     {
-      double d = Math.Truncate(4.49999988079071) / 10.0;
+      double price = Math.Truncate(4.49999988079071) / 10.0;
       if (this.area != InsideShop)
-        this.tip.Show("A slice of multigrain bread\r\nCalories: 65\r\nGrain: 1 ounce equivalent", (IWin32Window) this, 425, 125);
+        this.tip.Show("A slice of multigrain bread\r\nCalories: 65\r\nGrain: 1 ounce equivalent", this, 425, 125);
       else if (this.Didbuy)
-        this.tip.Show("A slice of multigrain bread\r\nCalories: 65\r\nGrain: 1 ounce equivalent\r\nBuy: " + string.Format("{0:c}", BuyBread), (IWin32Window) this, 425, 125);
+        this.tip.Show("A slice of multigrain bread\r\nCalories: 65\r\nGrain: 1 ounce equivalent\r\nBuy: " + string.Format("{0:c}", BuyBread), this, 425, 125);
       else
-        this.tip.Show("A slice of multigrain bread\r\nCalories: 65\r\nGrain: 1 ounce equivalent\r\nSell: " + string.Format("{0:c}", d), (IWin32Window) this, 425, 125);
+        this.tip.Show("A slice of multigrain bread\r\nCalories: 65\r\nGrain: 1 ounce equivalent\r\nSell: " + string.Format("{0:c}", price), this, 425, 125);
     }
 
     private void FoodBread_Leave(object sender, EventArgs e)
     {
-      this.tip.Hide((IWin32Window) this);
+      this.tip.Hide(this);
     }
 
     private void BuyPeach_Click()
@@ -774,12 +771,12 @@ namespace WindowsFormsApplication1
       if (this.Peach >= 1)
       {
         // Truncate(6.0000002...) = 6, so a peach sells for $0.60.
-        double d = Math.Truncate(6.00000023841858) / 10.0;
-        this.TB.Text = this.TB.Text + "\r\nYou sell an peach for " + string.Format("{0:c}", d) + ".";
+        double price = Math.Truncate(6.00000023841858) / 10.0;
+        this.TB.Text = this.TB.Text + "\r\nYou sell an peach for " + string.Format("{0:c}", price) + ".";
         this.TB.SelectionStart = this.TB.Text.Length;
         this.TB.ScrollToCaret();
         this.TB.Refresh();
-        this.Dollars += d;
+        this.Dollars += price;
         --this.Peach;
         this.Voicecue = 3006;
         this.Playvoice();
@@ -816,18 +813,18 @@ namespace WindowsFormsApplication1
 
     public void FoodPeach_Hover(object sender, EventArgs e)
     {
-      double d = Math.Truncate(6.00000023841858) / 10.0;
+      double price = Math.Truncate(6.00000023841858) / 10.0;
       if (this.area != InsideShop)
-        this.tip.Show("Small peach\r\nCalories: 30\r\nFruit: 1 halfcup", (IWin32Window) this, 425, 125);
+        this.tip.Show("Small peach\r\nCalories: 30\r\nFruit: 1 halfcup", this, 425, 125);
       else if (this.Didbuy)
-        this.tip.Show("Small peach\r\nCalories: 30\r\nFruit: 1 halfcup\r\nBuy: " + string.Format("{0:c}", BuyPeach), (IWin32Window) this, 425, 125);
+        this.tip.Show("Small peach\r\nCalories: 30\r\nFruit: 1 halfcup\r\nBuy: " + string.Format("{0:c}", BuyPeach), this, 425, 125);
       else
-        this.tip.Show("Small peach\r\nCalories: 30\r\nFruit: 1 halfcup\r\nSell: " + string.Format("{0:c}", d), (IWin32Window) this, 425, 125);
+        this.tip.Show("Small peach\r\nCalories: 30\r\nFruit: 1 halfcup\r\nSell: " + string.Format("{0:c}", price), this, 425, 125);
     }
 
     private void FoodPeach_Leave(object sender, EventArgs e)
     {
-      this.tip.Hide((IWin32Window) this);
+      this.tip.Hide(this);
     }
 
     private void BuyCandy_Click()
@@ -863,12 +860,12 @@ namespace WindowsFormsApplication1
       if (this.Candy >= 1)
       {
         // Truncate(2.00000003) = 2, so candy sells for $0.20.
-        double d = Math.Truncate(2.00000002980232) / 10.0;
-        this.TB.Text = this.TB.Text + "\r\nYou sell a roll of chewy chocolate candy for " + string.Format("{0:c}", d) + ".";
+        double price = Math.Truncate(2.00000002980232) / 10.0;
+        this.TB.Text = this.TB.Text + "\r\nYou sell a roll of chewy chocolate candy for " + string.Format("{0:c}", price) + ".";
         this.TB.SelectionStart = this.TB.Text.Length;
         this.TB.ScrollToCaret();
         this.TB.Refresh();
-        this.Dollars += d;
+        this.Dollars += price;
         --this.Candy;
         this.Voicecue = 3006;
         this.Playvoice();
@@ -903,18 +900,18 @@ namespace WindowsFormsApplication1
 
     public void FoodCandy_Hover(object sender, EventArgs e)
     {
-      double d = Math.Truncate(2.00000002980232) / 10.0;
+      double price = Math.Truncate(2.00000002980232) / 10.0;
       if (this.area != InsideShop)
-        this.tip.Show("A roll of chewy chocolate candy\r\nCalories: 139", (IWin32Window) this, 425, 125);
+        this.tip.Show("A roll of chewy chocolate candy\r\nCalories: 139", this, 425, 125);
       else if (this.Didbuy)
-        this.tip.Show("A roll of chewy chocolate candy\r\nCalories: 139\r\nBuy: " + string.Format("{0:c}", BuyCandy), (IWin32Window) this, 425, 125);
+        this.tip.Show("A roll of chewy chocolate candy\r\nCalories: 139\r\nBuy: " + string.Format("{0:c}", BuyCandy), this, 425, 125);
       else
-        this.tip.Show("A roll of chewy chocolate candy\r\nCalories: 139\r\nSell: " + string.Format("{0:c}", d), (IWin32Window) this, 425, 125);
+        this.tip.Show("A roll of chewy chocolate candy\r\nCalories: 139\r\nSell: " + string.Format("{0:c}", price), this, 425, 125);
     }
 
     private void FoodCandy_Leave(object sender, EventArgs e)
     {
-      this.tip.Hide((IWin32Window) this);
+      this.tip.Hide(this);
     }
 
     private void SellPickle_Click()
@@ -922,12 +919,12 @@ namespace WindowsFormsApplication1
       if (this.Pickle >= 1)
       {
         // Truncate(8.9999998) = 8, so a pickle sells for $0.80.
-        double d = Math.Truncate(8.99999976158142) / 10.0;
-        this.TB.Text = this.TB.Text + "\r\nYou sell a pickle for " + string.Format("{0:c}", d);
+        double price = Math.Truncate(8.99999976158142) / 10.0;
+        this.TB.Text = this.TB.Text + "\r\nYou sell a pickle for " + string.Format("{0:c}", price);
         this.TB.SelectionStart = this.TB.Text.Length;
         this.TB.ScrollToCaret();
         this.TB.Refresh();
-        this.Dollars += d;
+        this.Dollars += price;
         --this.Pickle;
         this.Voicecue = 3006;
         this.Playvoice();
@@ -964,16 +961,16 @@ namespace WindowsFormsApplication1
 
     public void FoodPickle_Hover(object sender, EventArgs e)
     {
-      double d = Math.Truncate(8.99999976158142) / 10.0;
+      double price = Math.Truncate(8.99999976158142) / 10.0;
       if (this.area != InsideShop)
-        this.tip.Show("Medium dill pickle\r\nCalories: 12\r\nVegetable: 1 halfcup", (IWin32Window) this, 425, 125);
+        this.tip.Show("Medium dill pickle\r\nCalories: 12\r\nVegetable: 1 halfcup", this, 425, 125);
       else
-        this.tip.Show("Medium dill pickle\r\nCalories: 12\r\nVegetable: 1 halfcup\r\nSell: " + string.Format("{0:c}", d), (IWin32Window) this, 425, 125);
+        this.tip.Show("Medium dill pickle\r\nCalories: 12\r\nVegetable: 1 halfcup\r\nSell: " + string.Format("{0:c}", price), this, 425, 125);
     }
 
     private void FoodPickle_Leave(object sender, EventArgs e)
     {
-      this.tip.Hide((IWin32Window) this);
+      this.tip.Hide(this);
     }
 
     private void SellPintoBeans_Click()
@@ -981,12 +978,12 @@ namespace WindowsFormsApplication1
       if (this.PintoBeans >= 1)
       {
         // Truncate(6.0000002...) = 6, so pinto beans sell for $0.60.
-        double d = Math.Truncate(6.00000023841858) / 10.0;
-        this.TB.Text = this.TB.Text + "\r\nYou sell a quarter cup of pinto beans for " + string.Format("{0:c}", d) + ".";
+        double price = Math.Truncate(6.00000023841858) / 10.0;
+        this.TB.Text = this.TB.Text + "\r\nYou sell a quarter cup of pinto beans for " + string.Format("{0:c}", price) + ".";
         this.TB.SelectionStart = this.TB.Text.Length;
         this.TB.ScrollToCaret();
         this.TB.Refresh();
-        this.Dollars += d;
+        this.Dollars += price;
         --this.PintoBeans;
         this.Voicecue = 3006;
         this.Playvoice();
@@ -1025,16 +1022,16 @@ namespace WindowsFormsApplication1
 
     public void FoodPintoBeans_Hover(object sender, EventArgs e)
     {
-      double d = Math.Truncate(6.00000023841858) / 10.0;
+      double price = Math.Truncate(6.00000023841858) / 10.0;
       if (this.area != InsideShop)
-        this.tip.Show("Half cup of pinto beans\r\nCalories: 110\r\nMeat/Beans: 2 ounce equivalents", (IWin32Window) this, 425, 125);
+        this.tip.Show("Half cup of pinto beans\r\nCalories: 110\r\nMeat/Beans: 2 ounce equivalents", this, 425, 125);
       else
-        this.tip.Show("Half cup of pinto beans\r\nCalories: 110\r\nMeat/Beans: 2 ounce equivalents\r\nSell: " + string.Format("{0:c}", d), (IWin32Window) this, 425, 125);
+        this.tip.Show("Half cup of pinto beans\r\nCalories: 110\r\nMeat/Beans: 2 ounce equivalents\r\nSell: " + string.Format("{0:c}", price), this, 425, 125);
     }
 
     private void FoodPintoBeans_Leave(object sender, EventArgs e)
     {
-      this.tip.Hide((IWin32Window) this);
+      this.tip.Hide(this);
     }
   }
 }
