@@ -187,32 +187,25 @@ namespace WindowsFormsApplication1
             switch (area)
             {
                 case InTown:
-                    Stream stream000 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.town.jpg");
-                    e_Image = new Bitmap(stream000);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.town.jpg"));
                     break;
                 case Meadow1:
-                    Stream str009 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.meadow1.jpg");
-                    e_Image = new Bitmap(str009);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.meadow1.jpg"));
                     break;
                 case Meadow2:
-                    Stream stream002 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.meadow2.jpg");
-                    e_Image = new Bitmap(stream002);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.meadow2.jpg"));
                     break;
                 case Meadow3:
-                    Stream str010 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.meadow3.jpg");
-                    e_Image = new Bitmap(str010);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.meadow3.jpg"));
                     break;
                 case RainArea:
-                    Stream str011 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.meadowstorm.jpg");
-                    e_Image = new Bitmap(str011);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.meadowstorm.jpg"));
                     break;
                 case PlateauInDistance:
-                    Stream str012 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.plateau1.jpg");
-                    e_Image = new Bitmap(str012);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.plateau1.jpg"));
                     break;
                 case PlateauOutside:
-                    Stream str013 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.plateauplaceholder.jpg");
-                    e_Image = new Bitmap(str013);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.plateauplaceholder.jpg"));
                     if (!puzzle_done)
                     {
                         three.Visible = true;
@@ -227,49 +220,38 @@ namespace WindowsFormsApplication1
                     }
                     break;
                 case PlateauInside:
-                    Stream stream003 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.dungeon.jpg");
-                    e_Image = new Bitmap(stream003);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.dungeon.jpg"));
                     break;
                 case WaterCanOutside:
-                    Stream str014 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.watering can ext.jpg");
-                    e_Image = new Bitmap(str014);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.watering can ext.jpg"));
                     break;
                 case WaterCanInside:
-                    Stream str015 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.wateringcan.jpg");
-                    e_Image = new Bitmap(str015);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.wateringcan.jpg"));
                     break;
                 case WaterCanBackroom:
-                    Stream stream004 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.storeroom.jpg");
-                    e_Image = new Bitmap(stream004);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.storeroom.jpg"));
                     break;
 
                 case InsidePrison:
-                    Stream str016 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.cell.jpg");
-                    e_Image = new Bitmap(str016);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.cell.jpg"));
                     break;
                 case PicklingArea:
-                    Stream stream005 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.pickelingvats.jpg");
-                    e_Image = new Bitmap(stream005);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.pickelingvats.jpg"));
                     break;
                 case StairArea:
-                    Stream stream006 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.stair.jpg");
-                    e_Image = new Bitmap(stream006);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.stair.jpg"));
                     break;
                 case WrestlingArea:
-                    Stream stream007 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.wrestlingring.jpg");
-                    e_Image = new Bitmap(stream007);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.wrestlingring.jpg"));
                     break;
                 case InsideShop:
-                    Stream stream008 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.store 1.jpg");
-                    e_Image = new Bitmap(stream008);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.store 1.jpg"));
                     break;
                 case Intro:
-                    Stream stream009 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.introtext.jpg");
-                    e_Image = new Bitmap(stream009);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.introtext.jpg"));
                     break;
                 default:
-                    Stream str017 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.Default.jpg");
-                    e_Image = new Bitmap(str017);
+                    e_Image = new Bitmap(myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.Default.jpg"));
                     break;
             }
             // Every area sets the background image before Navigation_cleanup runs, because the
@@ -525,8 +507,8 @@ namespace WindowsFormsApplication1
             friendlyform.MonsterHP.Visible = false;
             friendlyform.MonsterHealth.Visible = false;
             friendlyform.Text = "Shopkeeper";
-            Stream str22 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.shopkeeperhalf.jpg");
-            friendlyform.MonsterPicture.BackgroundImage = new Bitmap(str22);
+            Stream str = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.shopkeeperhalf.jpg");
+            friendlyform.MonsterPicture.BackgroundImage = new Bitmap(str);
             Shop_Remove();
             if (has_bag == false)
             {
@@ -561,8 +543,8 @@ namespace WindowsFormsApplication1
             TB.SelectionStart = TB.Text.Length;
             TB.ScrollToCaret();
             TB.Refresh();
-            Stream str22 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.Saracrop.jpg");
-            friendlyform.MonsterPicture.BackgroundImage = new Bitmap(str22);
+            Stream str = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.Saracrop.jpg");
+            friendlyform.MonsterPicture.BackgroundImage = new Bitmap(str);
             friendlyform.Show();
             FindSara = true;
             Done.Visible = true;
@@ -579,8 +561,8 @@ namespace WindowsFormsApplication1
             ReturnButton.Visible = false;
             TB.Text = TB.Text + "\r\n\r\nYou see a finely dressed potato.\r\n";
             CurserAtEnd();
-            Stream str22 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.Russcrop.jpg");
-            friendlyform.MonsterPicture.BackgroundImage = new Bitmap(str22);
+            Stream str = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.Russcrop.jpg");
+            friendlyform.MonsterPicture.BackgroundImage = new Bitmap(str);
             friendlyform.Show();
             FindRuss = true;
             Done.Visible = true;
@@ -608,8 +590,8 @@ namespace WindowsFormsApplication1
             TB.SelectionStart = TB.Text.Length;
             TB.ScrollToCaret();
             TB.Refresh();
-            Stream str22 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.Brockycrop.jpg");
-            friendlyform.MonsterPicture.BackgroundImage = new Bitmap(str22);
+            Stream str = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.Brockycrop.jpg");
+            friendlyform.MonsterPicture.BackgroundImage = new Bitmap(str);
             friendlyform.Show();
             FindLuca = true;
             Done.Visible = true;
@@ -644,8 +626,8 @@ namespace WindowsFormsApplication1
             TB.SelectionStart = TB.Text.Length;
             TB.ScrollToCaret();
             TB.Refresh();
-            Stream str22 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.Floretcrop.jpg");
-            friendlyform.MonsterPicture.BackgroundImage = new Bitmap(str22);
+            Stream str = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.Floretcrop.jpg");
+            friendlyform.MonsterPicture.BackgroundImage = new Bitmap(str);
             friendlyform.Show();
             Done.Visible = true;
             MainMenu_Remove();
@@ -679,8 +661,8 @@ namespace WindowsFormsApplication1
             TB.SelectionStart = TB.Text.Length;
             TB.ScrollToCaret();
             TB.Refresh();
-            Stream str22 = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.Phoneycrop2.jpg");
-            friendlyform.MonsterPicture.BackgroundImage = new Bitmap(str22);
+            Stream str = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.Phoneycrop2.jpg");
+            friendlyform.MonsterPicture.BackgroundImage = new Bitmap(str);
             friendlyform.Show();
             Done.Visible = true;
             MainMenu_Remove();
