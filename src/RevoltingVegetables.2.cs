@@ -34,8 +34,6 @@ namespace WindowsFormsApplication1
             
             // Prepare the picture for the intro
             Stream e_Streamintro = myAssembly.GetManifestResourceStream("$safeprojectname$.Resources.introtext.jpg");
-            // e_Image is replaced without disposing the previous bitmap, so each picture change
-            // leaves the old one for the garbage collector.
             e_Image = new Bitmap(e_Streamintro);
             PB.BackgroundImage = e_Image;
         }
