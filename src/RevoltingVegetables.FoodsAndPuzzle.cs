@@ -174,8 +174,8 @@ namespace WindowsFormsApplication1
 		private void BuyCookie_Click()
 		{
 			// The check is strictly less than, so holding exactly the price still allows the
-			// purchase. Dollars is rounded to cents first, so a total that adding up amounts left a
-			// hair under the price still counts as the price.
+			// purchase. Dollars is rounded to cents first, so a total that adding up amounts has
+			// left a hair under the price still counts as the price.
 			if (Math.Round(Dollars, 2) < BuyCookie)
 			{
 				TB.Text += "\r\nA 4-inch cookie "+String.Format("{0:c}", BuyCookie)+", but you do not have enough money.";
